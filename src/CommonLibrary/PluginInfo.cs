@@ -12,6 +12,18 @@ namespace CommonLibrary
     Moved
   }
 
+  public class PluginInfo
+  {
+  }
+
+  public class ResultFileInfo
+  {
+  }
+
+  public class Progress
+  {
+  }
+
   public interface IPlugin
   {
     /// <summary>
