@@ -76,6 +76,21 @@ namespace CommonLibrary.Tests
         }
 
         [Fact]
+        public void AutoDefineNeverKeepsTheDeletedOriginal()
+        {
+            var group = new GroupNode();
+            FileNode deleted = Add(group, "/d/Photo/deep/er/a.jpg", 2);
+            FileNode first = Add(group, "/d/Photo/bbb.jpg");
+            Add(group, "/d/Photo/ccc.jpg", 1);
+            group.original = deleted;
+            deleted.status = StatusNode.Deleted;
+
+            OriginalDetector.DetectOriginal(deleted);
+
+            Assert.Same(first, group.original);
+        }
+
+        [Fact]
         public void WithoutAutoDefineAFileNotDeletedBecomesTheOriginal()
         {
             Settings.Current.UseAutoDefainOriginal = false;

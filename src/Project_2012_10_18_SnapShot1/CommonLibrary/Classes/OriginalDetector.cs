@@ -26,8 +26,6 @@ namespace CommonLibrary
         public static void IsOriginal(GroupNode group, bool Checked){
             var list = new List<FileNode>(group.Files);
 
-            FileNode original = list[0];
-
             //refresh list of files by SelectStatus  (dialog - select contents )
             for (int i = list.Count - 1; i >= 0; i--){
                 FileNode tempFile = list[i];
@@ -38,6 +36,8 @@ namespace CommonLibrary
                 if (list.Count == 1)
                     break;
             }
+
+            FileNode original = list[0];
 
             if (list.Count == 1)
                 original = list[0];
