@@ -18,17 +18,15 @@ public class Program
         Settings.Current = new Settings();
         new Constants();
 
+        FileInfo[] infos = Array.ConvertAll(args, path => new FileInfo(path));
         var group = new GroupNode();
-        foreach (string path in args)
-        {
-            var info = new FileInfo(path);
+        foreach (FileInfo info in infos)
             group.Files.Add(new FileNode { name = info.Name, fullName = info.FullName, created = info.CreationTime,
                                            lastmodified = info.LastWriteTime, group = group });
-        }
 
         OriginalDetector.IsOriginal(group, true);
 
-        foreach (FileNode file in group.Files)
-            Console.WriteLine("{0}\t{1}\t{2}", file.checkState, Utils.SyzeToStr(new FileInfo(file.fullName).Length), file.fullName);
+        for (int i = 0; i < infos.Length; i++)
+            Console.WriteLine("{0}\t{1}\t{2}", group.Files[i].checkState, Utils.SyzeToStr(infos[i].Length), infos[i].FullName);
     }
 }
