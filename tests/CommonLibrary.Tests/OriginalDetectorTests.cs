@@ -57,6 +57,20 @@ namespace CommonLibrary.Tests
             Assert.Same(kept, group.original);
         }
 
+        [Fact]
+        public void ARuleKeepsTheBestOfSeveralFilesThatBeatTheFirst()
+        {
+            OnlyRule("filename");
+            var group = new GroupNode();
+            Add(group, "/d/a.jpg");
+            Add(group, "/d/abc.jpg");
+            FileNode longest = Add(group, "/d/abcd.jpg");
+
+            OriginalDetector.IsOriginal(group, false);
+
+            Assert.Same(longest, group.original);
+        }
+
         [Theory]
         [InlineData(Settings.DateModifyCreate.createmore, 0)]
         [InlineData(Settings.DateModifyCreate.createolder, 1)]

@@ -132,6 +132,11 @@ namespace CommonLibrary
                                 original = list[0];
                                 break;
                             }
+
+                            if (list.Count > 1 && !list.Contains(original)){
+                                original = list[0];
+                                i = list.Count;
+                            }
                         }
                     }
                 }
