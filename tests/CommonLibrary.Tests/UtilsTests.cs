@@ -18,6 +18,7 @@ namespace CommonLibrary.Tests
         [InlineData(Settings.SizeCurency.bytes, 1234567L, "1 234 567,00 bytes")]
         [InlineData(Settings.SizeCurency.kb, 1048576L, "1 024,00 KB")]
         [InlineData(Settings.SizeCurency.mb, 1572864L, "1,50 MB")]
+        [InlineData(Settings.SizeCurency.mb, 524288L, "0,50 MB")]
         [InlineData(Settings.SizeCurency.gb, 1L, "0.01 GB")]
         public void SizeInEachUnit(Settings.SizeCurency unit, long size, string text)
         {

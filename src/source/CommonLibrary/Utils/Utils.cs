@@ -73,7 +73,7 @@ public class Utils
 
     static private string InsertSpase(double r)
     {
-      if (r < 1d && r > 0d)
+      if (r <= 0.01d && r > 0d)
         return string.Format("{0}", 0.01);
 
       string[] s = r.ToString().Split(new char[] {',', '.', ' '});
