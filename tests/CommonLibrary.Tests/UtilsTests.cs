@@ -40,6 +40,7 @@ namespace CommonLibrary.Tests
         public void MD5OfAString()
         {
             Assert.Equal("900150983CD24FB0D6963F7D28E17F72", Utils.CreateMD5Hash("abc"));
+            Assert.Equal("66DDCD97CFDEABB2F6FB8A999B4BC76F", Utils.CreateMD5Hash("\u00e9"));
         }
 
         [Fact]

@@ -12,7 +12,7 @@ public class Utils
 		
 		// Use input string to calculate MD5 hash
 		MD5 md5 = System.Security.Cryptography.MD5.Create();
-		byte[] inputBytes = System.Text.Encoding.ASCII.GetBytes(input);
+		byte[] inputBytes = System.Text.Encoding.UTF8.GetBytes(input);
 		byte[] hash = md5.ComputeHash(inputBytes);
 
 		// Convert the byte array to hexadecimal string
