@@ -45,30 +45,22 @@ public class Utils
     public static string GetVersionNoTranslate(string applicationVersion)
     {
       Version version = new Version(applicationVersion);
-      int anmiVersionMajor = version.Major;
-      int anmiVersionMinor = version.Minor;
-      return string.Format("Version: {0:d}.{1:d}", anmiVersionMajor, anmiVersionMinor);
+      return string.Format("Version: {0:d}.{1:d}", version.Major, version.Minor);
     }
 
     public static string GetVersion(string applicationVersion, string ExecutablePath)
     {
       Version version = new Version(applicationVersion);
-      int anmiVersionMajor = version.Major;
-      int anmiVersionMinor = version.Minor;
-      int anmiVersionRevision = version.Revision;
-      int anmiVersionBuild = version.Build;
 	    System.IO.FileInfo fiAppFileInfo = new System.IO.FileInfo(ExecutablePath);
 	    string BuildDate = fiAppFileInfo.LastWriteTime.Date.ToShortDateString();
-      return string.Format(Constants.constants.setpWelcomeVersionValue, anmiVersionMajor, anmiVersionMinor,
-                           anmiVersionRevision, anmiVersionBuild, BuildDate);
+      return string.Format(Constants.constants.setpWelcomeVersionValue, version.Major, version.Minor,
+                           version.Revision, version.Build, BuildDate);
     }
 
     public static string GetVersionShort(string applicationVersion)
     {
       Version version = new Version(applicationVersion);
-      int anmiVersionMajor = version.Major;
-      int anmiVersionMinor = version.Minor;
-      return string.Format("{0:d}.{1:d}", anmiVersionMajor, anmiVersionMinor);
+      return string.Format("{0:d}.{1:d}", version.Major, version.Minor);
     }
 
     static private string InsertSpase(double r)
@@ -94,7 +86,7 @@ public class Utils
 
     public static long i64GB = 1024 * 1024 * 1024;
     public static long i64MB = 1024 * 1024;
-    public static long i64KB = (int) 1024;
+    public static long i64KB = 1024;
 
     public static string SyzeToStr(long size)
     {
@@ -103,7 +95,7 @@ public class Utils
         case Settings.SizeCurency.auto:
           if ((size / i64GB) > 0)
           {
-            double r = Math.Round((((double) size) / (double) i64GB), 2);
+            double r = Math.Round((double) size / i64GB, 2);
             if (r == 0 && size > 0)
               r = 0.01;
             return string.Format(Constants.constants.dfrGB, InsertSpase(r));
@@ -111,7 +103,7 @@ public class Utils
 
           if ((size / i64MB) > 0)
           {
-            double r = Math.Round((((double) size) / (double) i64MB), 2);
+            double r = Math.Round((double) size / i64MB, 2);
             if (r == 0 && size > 0)
               r = 0.01;
             return string.Format(Constants.constants.dfrMB, InsertSpase(r));
@@ -119,7 +111,7 @@ public class Utils
 
           if ((size / i64KB) > 0)
           {
-            double r = Math.Round((((double) size) / (double) i64KB), 2);
+            double r = Math.Round((double) size / i64KB, 2);
             if (r == 0 && size > 0)
               r = 0.01;
             return string.Format(Constants.constants.dfrKB, InsertSpase(r));
@@ -132,21 +124,21 @@ public class Utils
 
         case Settings.SizeCurency.kb:
           {
-            double r = Math.Round((((double) size) / (double) i64KB), 2);
+            double r = Math.Round((double) size / i64KB, 2);
             if (r == 0 && size > 0)
               r = 0.01;
             return string.Format(Constants.constants.dfrKB, InsertSpase(r));
           }
         case Settings.SizeCurency.mb:
           {
-            double r = Math.Round((((double) size) / (double) i64MB), 2);
+            double r = Math.Round((double) size / i64MB, 2);
             if (r == 0 && size > 0)
               r = 0.01;
             return string.Format(Constants.constants.dfrMB, InsertSpase(r));
           }
         case Settings.SizeCurency.gb:
           {
-            double r = Math.Round((((double) size) / (double) i64GB), 2);
+            double r = Math.Round((double) size / i64GB, 2);
             if (r == 0 && size > 0)
               r = 0.01;
             return string.Format(Constants.constants.dfrGB, InsertSpase(r));
