@@ -424,7 +424,7 @@ public class Settings{
 			{
 				if (s.Length > 2 && s[1] == ':')
 				{
-					var wci = new WhichCopyItem(s.Remove(0, 2), s[0] == '1' ? true : false);
+					var wci = new WhichCopyItem(s.Remove(0, 2), s[0] == '1');
 					WhichCopyItems.Add(wci);
 				}
 			}
